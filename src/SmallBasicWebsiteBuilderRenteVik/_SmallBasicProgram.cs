@@ -533,7 +533,9 @@ internal sealed class _SmallBasicProgram
             // Layout page 1.
             page1();
             Microsoft.SmallBasic.Library.Shapes.Remove(savestatus);
+            Microsoft.SmallBasic.Library.Controls.ShowControl(savebutton);
             // Hide controls and shapes.
+            Microsoft.SmallBasic.Library.Controls.HideControl(savebutton2);
             Microsoft.SmallBasic.Library.Controls.HideControl(headerbox2);
             Microsoft.SmallBasic.Library.Controls.HideControl(rightbutton2);
             Microsoft.SmallBasic.Library.Controls.HideControl(centerbutton2);
