@@ -331,7 +331,6 @@ internal sealed class _SmallBasicProgram
             // Hide Controls and Shapes.
             Microsoft.SmallBasic.Library.Controls.HideControl(headerbox2);
         }
-        css();
         // Layout window 2 page.
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Controls.LastClickedButton == savebutton2)))
         {
