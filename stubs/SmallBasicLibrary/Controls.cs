@@ -22,6 +22,7 @@ namespace Microsoft.SmallBasic.Library
             {
                 Text = caption,
                 AutoSize = true,
+                AutoSizeMode = AutoSizeMode.GrowAndShrink,
                 Font = window.TextFont,
                 ForeColor = window.BrushColor,
                 Location = new Point((int)left.Number, (int)top.Number),
