@@ -20,16 +20,19 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
         private readonly string directory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private Form window;
 
+        public Site()
+        {
+            Directory.CreateDirectory(directory);
+        }
+
         public string Folder => Path.Combine(directory, "C:", "Small Basic", "SmallBasicWebsite");
 
         public string Title => window.Text;
 
         // Runs the program to the end of the steps; a step that fails fails the run.
-        public static Site Run(params Action<Site>[] steps)
+        public Site Run(params Action<Site>[] steps)
         {
-            var site = new Site();
-            Directory.CreateDirectory(site.directory);
-            Environment.CurrentDirectory = site.directory;
+            Environment.CurrentDirectory = directory;
             // A new program: none of the last run's values.
             foreach (var field in typeof(_SmallBasicProgram).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
             {
@@ -39,10 +42,10 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
             ExceptionDispatchInfo failure = null;
             EventHandler idle = (sender, e) =>
             {
-                site.window = Application.OpenForms[0];
+                window = Application.OpenForms[0];
                 try
                 {
-                    next.Dequeue()(site);
+                    next.Dequeue()(this);
                 }
                 catch (Exception exception)
                 {
@@ -51,11 +54,11 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
                 }
                 if (next.Count == 0)
                 {
-                    site.window.Close();
+                    window.Close();
                 }
                 else
                 {
-                    site.window.BeginInvoke((Action)(() => { }));
+                    window.BeginInvoke((Action)(() => { }));
                 }
             };
             var program = new Thread(() =>
@@ -74,7 +77,7 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
             program.Start();
             program.Join();
             failure?.Throw();
-            return site;
+            return this;
         }
 
         // The topmost shown control at that point of the window, as the user sees it.
@@ -91,6 +94,14 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
         public void Type(int x, int y, string text) => Assert.IsType<TextBox>(At(x, y)).Text = text;
 
         public string Read(int x, int y) => Assert.IsType<TextBox>(At(x, y)).Text;
+
+        // A key pressed in the text box at that point, handed on as the system hands it on.
+        public void Press(int x, int y, Keys key)
+        {
+            var box = Assert.IsType<TextBox>(At(x, y));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { Message.Create(box.Handle, 0x0100, (IntPtr)key, IntPtr.Zero) });
+        }
 
         public string[] Lines(string file) => File.ReadAllLines(Path.Combine(Folder, file));
 
