@@ -7,31 +7,26 @@ namespace Microsoft.SmallBasic.Library
     {
         public static Primitive Title
         {
-            get => Window.Current.Text;
             set => Window.Current.Text = value;
         }
 
         public static Primitive Width
         {
-            get => Window.Current.ClientSize.Width;
             set => Window.Current.ClientSize = new Size((int)value.Number, Window.Current.ClientSize.Height);
         }
 
         public static Primitive Height
         {
-            get => Window.Current.ClientSize.Height;
             set => Window.Current.ClientSize = new Size(Window.Current.ClientSize.Width, (int)value.Number);
         }
 
         public static Primitive BrushColor
         {
-            get => Window.Current.Brush;
             set => Window.Current.Brush = value;
         }
 
         public static Primitive FontSize
         {
-            get => Window.Current.FontSize;
             set => Window.Current.FontSize = value.Number;
         }
 

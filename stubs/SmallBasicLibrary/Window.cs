@@ -25,7 +25,6 @@ namespace Microsoft.SmallBasic.Library
         internal Window()
         {
             BackColor = Color.White;
-            ClientSize = new Size(640, 480);
             KeyPreview = true;
             KeyDown += (sender, e) =>
             {
@@ -34,13 +33,10 @@ namespace Microsoft.SmallBasic.Library
             };
         }
 
-        internal Color BrushColor => ColorOf(Brush);
+        // The brush by name ("gray", "White") or as "#RRGGBB".
+        internal Color BrushColor => Brush.StartsWith("#") ? ColorTranslator.FromHtml(Brush) : Color.FromName(Brush);
 
         internal Font TextFont => new Font(FontFamily.GenericSansSerif, (float)FontSize, GraphicsUnit.Pixel);
-
-        // A colour by name ("gray", "White") or as "#RRGGBB".
-        internal static Color ColorOf(string color) =>
-            color.StartsWith("#") ? ColorTranslator.FromHtml(color) : Color.FromName(color);
 
         // Adds the item over all before it and gives it its name.
         internal Primitive Add(string kind, Control item)
