@@ -231,8 +231,8 @@ internal sealed class _SmallBasicProgram
             indexpath = (((((Microsoft.SmallBasic.Library.Primitive)"C:\\Small Basic\\SmallBasicWebsite\\") + Microsoft.SmallBasic.Library.Controls.GetTextBoxText(htmlnamebox)) + ((Microsoft.SmallBasic.Library.Primitive)".html")));
             indexpath2 = (((((Microsoft.SmallBasic.Library.Primitive)"C:\\Small Basic\\SmallBasicWebsite\\") + Microsoft.SmallBasic.Library.Controls.GetTextBoxText(htmlnamebox2)) + ((Microsoft.SmallBasic.Library.Primitive)".html")));
             csspath = (((((Microsoft.SmallBasic.Library.Primitive)"C:\\Small Basic\\SmallBasicWebsite\\Css\\") + Microsoft.SmallBasic.Library.Controls.GetTextBoxText(cssnamebox)) + ((Microsoft.SmallBasic.Library.Primitive)".css")));
-            // If all text boxes are empty.
-            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Primitive.op_Or(Microsoft.SmallBasic.Library.Primitive.op_Or(Microsoft.SmallBasic.Library.Controls.GetTextBoxText(htmlnamebox), Microsoft.SmallBasic.Library.Controls.GetTextBoxText(htmlnamebox2)), (Microsoft.SmallBasic.Library.Controls.GetTextBoxText(cssnamebox) == ((Microsoft.SmallBasic.Library.Primitive)""))))))
+            // If any text box is empty.
+            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Primitive.op_Or(Microsoft.SmallBasic.Library.Primitive.op_Or((Microsoft.SmallBasic.Library.Controls.GetTextBoxText(htmlnamebox) == ((Microsoft.SmallBasic.Library.Primitive)"")), (Microsoft.SmallBasic.Library.Controls.GetTextBoxText(htmlnamebox2) == ((Microsoft.SmallBasic.Library.Primitive)""))), (Microsoft.SmallBasic.Library.Controls.GetTextBoxText(cssnamebox) == ((Microsoft.SmallBasic.Library.Primitive)""))))))
             {
                 Microsoft.SmallBasic.Library.Controls.SetTextBoxText(htmlnamebox, ((Microsoft.SmallBasic.Library.Primitive)"Enter-a-valid-Name"));
                 Microsoft.SmallBasic.Library.Controls.SetTextBoxText(htmlnamebox2, ((Microsoft.SmallBasic.Library.Primitive)"Enter-a-valid-Name"));
@@ -566,6 +566,8 @@ internal sealed class _SmallBasicProgram
             readpar = Microsoft.SmallBasic.Library.File.ReadLine(indexpath, ((Microsoft.SmallBasic.Library.Primitive)9));
             getpar = Microsoft.SmallBasic.Library.Text.GetSubText(readpar, ((Microsoft.SmallBasic.Library.Primitive)4), (Microsoft.SmallBasic.Library.Text.GetLength(readpar) - ((Microsoft.SmallBasic.Library.Primitive)7)));
             Microsoft.SmallBasic.Library.Controls.SetTextBoxText(parbox, getpar);
+            titlevalue = Microsoft.SmallBasic.Library.File.ReadLine(indexpath, ((Microsoft.SmallBasic.Library.Primitive)3));
+            Microsoft.SmallBasic.Library.Controls.SetTextBoxText(titlebox, Microsoft.SmallBasic.Library.Text.GetSubText(titlevalue, ((Microsoft.SmallBasic.Library.Primitive)8), (Microsoft.SmallBasic.Library.Text.GetLength(titlevalue) - ((Microsoft.SmallBasic.Library.Primitive)15))));
         }
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Controls.LastClickedButton == navpage2)))
         {
@@ -611,6 +613,8 @@ internal sealed class _SmallBasicProgram
             readpar2 = Microsoft.SmallBasic.Library.File.ReadLine(indexpath2, ((Microsoft.SmallBasic.Library.Primitive)12));
             getpar2 = Microsoft.SmallBasic.Library.Text.GetSubText(readpar2, ((Microsoft.SmallBasic.Library.Primitive)4), (Microsoft.SmallBasic.Library.Text.GetLength(readpar2) - ((Microsoft.SmallBasic.Library.Primitive)7)));
             Microsoft.SmallBasic.Library.Controls.SetTextBoxText(parbox2, getpar2);
+            titlevalue2 = Microsoft.SmallBasic.Library.File.ReadLine(indexpath2, ((Microsoft.SmallBasic.Library.Primitive)4));
+            Microsoft.SmallBasic.Library.Controls.SetTextBoxText(titlebox2, Microsoft.SmallBasic.Library.Text.GetSubText(titlevalue2, ((Microsoft.SmallBasic.Library.Primitive)8), (Microsoft.SmallBasic.Library.Text.GetLength(titlevalue2) - ((Microsoft.SmallBasic.Library.Primitive)15))));
         }
         // Custom Colour.
         // Page1
@@ -780,6 +784,7 @@ internal sealed class _SmallBasicProgram
             Microsoft.SmallBasic.Library.Controls.HideControl(green);
             Microsoft.SmallBasic.Library.Controls.HideControl(blue);
             Microsoft.SmallBasic.Library.Controls.HideControl(confirm);
+            errorflag = ((Microsoft.SmallBasic.Library.Primitive)1);
         }
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((errorflag2 == ((Microsoft.SmallBasic.Library.Primitive)0))))
         {
@@ -793,6 +798,7 @@ internal sealed class _SmallBasicProgram
             Microsoft.SmallBasic.Library.Controls.HideControl(green2);
             Microsoft.SmallBasic.Library.Controls.HideControl(blue2);
             Microsoft.SmallBasic.Library.Controls.HideControl(confirm2);
+            errorflag2 = ((Microsoft.SmallBasic.Library.Primitive)1);
         }
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((errorflagpar == ((Microsoft.SmallBasic.Library.Primitive)0))))
         {
@@ -806,6 +812,7 @@ internal sealed class _SmallBasicProgram
             Microsoft.SmallBasic.Library.Controls.HideControl(greenpar);
             Microsoft.SmallBasic.Library.Controls.HideControl(bluepar);
             Microsoft.SmallBasic.Library.Controls.HideControl(confirmpar);
+            errorflagpar = ((Microsoft.SmallBasic.Library.Primitive)1);
         }
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((errorflagpar2 == ((Microsoft.SmallBasic.Library.Primitive)0))))
         {
@@ -819,6 +826,7 @@ internal sealed class _SmallBasicProgram
             Microsoft.SmallBasic.Library.Controls.HideControl(greenpar2);
             Microsoft.SmallBasic.Library.Controls.HideControl(bluepar2);
             Microsoft.SmallBasic.Library.Controls.HideControl(confirmpar2);
+            errorflagpar2 = ((Microsoft.SmallBasic.Library.Primitive)1);
         }
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((errorflagbg == ((Microsoft.SmallBasic.Library.Primitive)0))))
         {
@@ -832,6 +840,7 @@ internal sealed class _SmallBasicProgram
             Microsoft.SmallBasic.Library.Controls.HideControl(greenbg);
             Microsoft.SmallBasic.Library.Controls.HideControl(bluebg);
             Microsoft.SmallBasic.Library.Controls.HideControl(confirmbg);
+            errorflagbg = ((Microsoft.SmallBasic.Library.Primitive)1);
         }
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((errorflagbg2 == ((Microsoft.SmallBasic.Library.Primitive)0))))
         {
@@ -845,6 +854,7 @@ internal sealed class _SmallBasicProgram
             Microsoft.SmallBasic.Library.Controls.HideControl(greenbg2);
             Microsoft.SmallBasic.Library.Controls.HideControl(bluebg2);
             Microsoft.SmallBasic.Library.Controls.HideControl(confirmbg2);
+            errorflagbg2 = ((Microsoft.SmallBasic.Library.Primitive)1);
         }
         // Show hide other colors buttons.
         // Show hide controls and shapes.

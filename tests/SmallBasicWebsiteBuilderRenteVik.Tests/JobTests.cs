@@ -45,13 +45,18 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
             var site = new Site().Run(
                 s =>
                 {
-                    s.Type(380, 120, "index");
-                    s.Type(380, 155, "about");
-                    s.Click("Create", 315, 320);
-                    var bad = "Enter-a-valid-Name";
-                    Assert.Equal(new[] { bad, bad, bad }, new[] { s.Read(380, 120), s.Read(380, 155), s.Read(380, 190) });
-                    Assert.False(Directory.Exists(s.Folder));
-                    Assert.Equal("Create Html File Setup", s.Title);
+                    // Any empty name is refused: the CSS name, or both page names.
+                    foreach (var names in new[] { new[] { "index", "about", "" }, new[] { "", "", "style" } })
+                    {
+                        s.Type(380, 120, names[0]);
+                        s.Type(380, 155, names[1]);
+                        s.Type(380, 190, names[2]);
+                        s.Click("Create", 315, 320);
+                        var bad = "Enter-a-valid-Name";
+                        Assert.Equal(new[] { bad, bad, bad }, new[] { s.Read(380, 120), s.Read(380, 155), s.Read(380, 190) });
+                        Assert.False(Directory.Exists(s.Folder));
+                        Assert.Equal("Create Html File Setup", s.Title);
+                    }
                 },
                 Site.Create,
                 s =>
@@ -174,8 +179,12 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
                     s.Type(650, 200, "10");
                     s.Click("get this colour", 650, 168);
                     AssertColor(Color.FromArgb(10, 20, 30), s.At(750, 135).BackColor);
+                    Assert.Equal(".Page1 h1{color:rgb(10,20,30);}", s.Lines("Css/style.css")[9]);
+                    // A colour chosen after it stands through later clicks.
+                    s.Click("Red", 605, 95);
+                    s.Click("Center", 428, 150);
                 });
-            Assert.Equal(".Page1 h1{color:rgb(10,20,30);}", site.Lines("Css/style.css")[9]);
+            Assert.Equal(".Page1 h1{color:red;}", site.Lines("Css/style.css")[9]);
         }
 
         [Fact]
@@ -188,6 +197,7 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
                 {
                     Assert.Equal("Create Html File 2", s.Title);
                     Assert.Equal("about", s.At(450, 4).Text);
+                    s.Type(60, 3, "About");
                     s.Type(360, 95, "About us");
                     s.Type(340, 280, "Who we are");
                     s.Click("Save", 750, 490);
@@ -197,6 +207,7 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
                 s =>
                 {
                     Assert.Equal("Create Html File 2", s.Title);
+                    Assert.Equal("About", s.Read(60, 3));
                     Assert.Equal("About us", s.Read(360, 95));
                     Assert.Equal("Who we are", s.Read(340, 280));
                 });
@@ -244,6 +255,7 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
                 Site.Create,
                 s =>
                 {
+                    s.Type(60, 3, "My site");
                     s.Type(360, 95, "Welcome");
                     s.Type(340, 280, "Hello there");
                     s.Click("Save", 750, 490);
@@ -254,12 +266,13 @@ namespace SmallBasicWebsiteBuilderRenteVik.Tests
                 {
                     Assert.Equal("Create Html File 1", s.Title);
                     Assert.Equal("index", s.At(450, 4).Text);
+                    Assert.Equal("My site", s.Read(60, 3));
                     Assert.Equal("Welcome", s.Read(360, 95));
                     Assert.Equal("Hello there", s.Read(340, 280));
                     s.Type(360, 95, "Welcome back");
                     s.Click("Save", 750, 490);
                 });
-            Assert.Equal("<h1>Welcome back</h1>", site.Lines("index.html")[3]);
+            Assert.Equal(new[] { "<title>My site</title>", "<h1>Welcome back</h1>" }, site.Lines("index.html").Skip(2).Take(2));
             Assert.False(File.Exists(Path.Combine(site.Folder, "about.html")));
         }
 
